@@ -1,0 +1,17 @@
+namespace torneTec.HostCoreServer.HWSystem.Frame
+{
+	public enum ConnectorPinType
+	{
+		Connector,
+		SystemA,
+		SystemB,
+		SystemC
+	}
+
+	public enum ConnectorType
+	{
+		Front,
+		Rear,
+		Other
+	}
+}

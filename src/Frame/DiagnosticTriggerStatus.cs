@@ -1,0 +1,8 @@
+namespace torneTec.HostCoreServer.HWSystem.Frame
+{
+	public enum DiagnosticTriggerStatus
+	{
+		Triggered,
+		Acknowledged
+	}
+}

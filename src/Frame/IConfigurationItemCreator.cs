@@ -1,0 +1,13 @@
+using System;
+
+namespace torneTec.HostCoreServer.HWSystem.Frame
+{
+	[CLSCompliant(false)]
+	public interface IConfigurationItemCreator
+	{
+		IStructureItem CreateChannelTreeItem(IHWMemento memento);
+		IBlockWrapper CreateConfigurationElement(IHardwareObject obj);
+		IStructureItem CreateRootItem(IHWMemento obi);
+		IStructureItem CreateTreeItem(IHWMemento obj);
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace torneTec.HostCoreServer.HWSystem.Frame
+{
+	[CLSCompliant(false)]
+	public interface IDeserializer
+	{
+		ITopology Deserialize(string filename);
+		ITopology Deserialize(System.IO.Stream stream);
+	}
+}

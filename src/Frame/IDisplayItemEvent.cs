@@ -1,0 +1,9 @@
+using System;
+
+namespace torneTec.HostCoreServer.HWSystem.Frame
+{
+	public interface IDisplayItemEvent
+	{
+		event EventHandler<ModulePositionEventArgs> DataChanged;
+	}
+}

@@ -1,0 +1,8 @@
+namespace torneTec.HostCoreServer.HWSystem.Frame
+{
+	public interface IModuleId
+	{
+		string InternalName{get;}
+		ModulePosition ModulePosition{get;}
+	}
+}
