@@ -26,4 +26,9 @@ namespace torneTec.HostCoreServer.HWSystem.Frame
             return values.GetEnumerator();
         }
     }
+
+    /// <summary>
+    /// Callback that receives the changed values in its event arguments.
+    /// </summary>
+    public delegate void ValuesEventDelegate(ValuesModifiedEventArgs args);
 }
