@@ -222,8 +222,8 @@ namespace torneTec.HostCoreServer.HWSystem.Frame {
 	public static class ModulePositionFactory {
 
 	    /// <summary>
-	    /// Caches one factory per system. The dictionary has no locking, so concurrent first
-	    /// lookups for the same system could race on Add.
+	    /// Caches one factory per system. Lookups lock the dictionary, so concurrent first
+	    /// lookups for the same system find and add its factory once.
 	    /// </summary>
 	    private static Dictionary<string, IPositionFactory> factories = new Dictionary<string, IPositionFactory>();
 	    /// <summary>
@@ -237,13 +237,15 @@ namespace torneTec.HostCoreServer.HWSystem.Frame {
 		static IPositionFactory GetFactory ( string system ) {
 			IPositionFactory factory;
 			// A null system key throws ArgumentNullException from the dictionary.
-			if ( ! factories.TryGetValue ( system, out factory ) ) {
-				factory = AssemblyLoader.CreateObjectHavingAttribute<IPositionFactory>(new PositionFactoryAttribute(system));
-				// With no plugin for the system, the default factory is used and that choice is
-				// cached too, so a plugin loaded later is not picked up.
-				if(factory == null)
-				    factory = DefaultFactory.Instance;
-				factories.Add ( system, factory );
+			lock ( factories ) {
+				if ( ! factories.TryGetValue ( system, out factory ) ) {
+					factory = AssemblyLoader.CreateObjectHavingAttribute<IPositionFactory>(new PositionFactoryAttribute(system));
+					// With no plugin for the system, the default factory is used and that choice is
+					// cached too, so a plugin loaded later is not picked up.
+					if(factory == null)
+					    factory = DefaultFactory.Instance;
+					factories.Add ( system, factory );
+				}
 			}
 			return factory;
 		}
