@@ -9,7 +9,6 @@ namespace torneTec.HostCoreServer.HWSystem.Helpers
     public class ByteHelper
     {
         private const int controlCharacterRange = 31;
-        private const int initialValue = 255;
         private static readonly byte[] invalidBytes;
         static ByteHelper()
         {
@@ -19,7 +18,7 @@ namespace torneTec.HostCoreServer.HWSystem.Helpers
             {
                 invalidBytes[i] = i;
             }
-            invalidBytes[invalidBytes.Length - 1] = initialValue;
+            invalidBytes[invalidBytes.Length - 1] = byte.MaxValue;
         }
 
         public static byte[] StripInvalidBytes(byte[] bytes)
