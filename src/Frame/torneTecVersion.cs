@@ -115,10 +115,10 @@ namespace torneTec.HostCoreServer.HWSystem.Frame
             switch (build)
             {
                 case SpecialBuild.Alpha:
-                    result += "a" + specialNo.ToString(CultureInfo.InvariantCulture);
+                    result += Alpha + specialNo.ToString(CultureInfo.InvariantCulture);
                     break;
                 case SpecialBuild.Beta:
-                    result += "b" + specialNo.ToString(CultureInfo.InvariantCulture);
+                    result += Beta + specialNo.ToString(CultureInfo.InvariantCulture);
                     break;
                 default:
                     break;
