@@ -4,7 +4,7 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
 {
     public sealed class MessageHandlerAttribute : VersionedAttribute
     {
-        private string system;
+        private string messageModule;
 
         /// <summary>
         /// Leaves the module null; it then only matches another handler whose module is also null.
@@ -15,18 +15,18 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
 
         public MessageHandlerAttribute(string system)
         {
-            this.system = system;
+            this.messageModule = system;
         }
 
         public string MessageModule
         {
             get
             {
-                return system;
+                return messageModule;
             }
             set
             {
-                system = value;
+                messageModule = value;
             }
         }
 
@@ -39,7 +39,7 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             MessageHandlerAttribute attributeObj = obj as MessageHandlerAttribute;
             if (attributeObj != null)
             {
-                result = (attributeObj.system == system);
+                result = (attributeObj.messageModule == messageModule);
             }
             return result;
         }
