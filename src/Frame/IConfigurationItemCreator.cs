@@ -7,7 +7,7 @@ namespace torneTec.HostCoreServer.HWSystem.Frame
 	{
 		IStructureItem CreateChannelTreeItem(IHWMemento memento);
 		IBlockWrapper CreateConfigurationElement(IHardwareObject obj);
-		IStructureItem CreateRootItem(IHWMemento obi);
+		IStructureItem CreateRootItem(IHWMemento memento);
 		IStructureItem CreateTreeItem(IHWMemento obj);
 	}
 }

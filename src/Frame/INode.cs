@@ -81,6 +81,6 @@ namespace torneTec.HostCoreServer.HWSystem.Frame
         /// </summary>
         bool TryGetNode(string path, out INode node);
 
-        bool TryGetValue(string path, out IValue node);
+        bool TryGetValue(string path, out IValue value);
     }
 }

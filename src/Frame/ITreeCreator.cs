@@ -14,7 +14,7 @@ namespace torneTec.HostCoreServer.HWSystem.Frame
         /// <summary>
         /// Returns the items keyed by module position so each one can be found by its position.
         /// </summary>
-        IDictionary<ModulePosition, IStructureItem> CreateTreeItems(ITopology Topology, IConfigurationItemCreator creator);
+        IDictionary<ModulePosition, IStructureItem> CreateTreeItems(ITopology topology, IConfigurationItemCreator creator);
 
         IDictionary<ModulePosition, IStructureItem> CreateTreeItems(IHWMemento hwObject, IConfigurationItemCreator creator);
     }
