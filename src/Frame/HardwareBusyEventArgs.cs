@@ -2,7 +2,7 @@ using System;
 
 namespace torneTec.HostCoreServer.HWSystem.Frame {
 	/// <summary>
-	/// EventArgs of IHardware.Busy Event
+	/// EventArgs of the IHardwareAccess.HardwareBusy event
 	/// </summary>
 	public class HardwareBusyEventArgs : EventArgs {
 		/// <summary>
